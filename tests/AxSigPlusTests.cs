@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -30,7 +29,7 @@ namespace Tests
             using (var pad = new AxSigPlus())
             {
                 var sink = new AxSigPlusEventMulticaster(pad);
-                sink.PenDown();
+                sink.PenDown(); // nobody has subscribed yet: skipped without error
                 var seen = new List<string>();
                 pad.TabletTimerEvent += (s, e) => { Assert.Same(pad, s); seen.Add("TabletTimerEvent"); };
                 pad.PenDown += (s, e) => { Assert.Same(pad, s); seen.Add("PenDown"); };
@@ -38,7 +37,7 @@ namespace Tests
                 pad.Clicked += (s, e) => { Assert.Same(pad, s); seen.Add("Clicked"); };
                 pad.PenPoint += (s, e) => { Assert.Same(pad, s); seen.Add("PenPoint"); };
                 sink.TabletTimerEvent();
-                sink.PenDown();
+                sink.PenDown(); // nobody has subscribed yet: skipped without error
                 sink.PenUp();
                 sink.Clicked();
                 sink.PenPoint();
