@@ -37,7 +37,7 @@ namespace Tests
                 pad.Clicked += (s, e) => { Assert.Same(pad, s); seen.Add("Clicked"); };
                 pad.PenPoint += (s, e) => { Assert.Same(pad, s); seen.Add("PenPoint"); };
                 sink.TabletTimerEvent();
-                sink.PenDown(); // nobody has subscribed yet: skipped without error
+                sink.PenDown();
                 sink.PenUp();
                 sink.Clicked();
                 sink.PenPoint();
