@@ -1798,10 +1798,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("LCDSendImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The result is held in a local only to return it. The control's value is returned
-            // unchanged.
-            bool _LCDSendImageReturnValue = ocx.LCDSendImage(dest, mode);
-            return _LCDSendImageReturnValue;
+            return ocx.LCDSendImage(dest, mode);
         }
 
         public virtual bool SetTabletPortPath(string newPortPath)
@@ -1810,8 +1807,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetTabletPortPath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _SetTabletPortPathReturnValue = ocx.SetTabletPortPath(newPortPath);
-            return _SetTabletPortPathReturnValue;
+            return ocx.SetTabletPortPath(newPortPath);
         }
 
         public virtual short SetAntiAliasEnable(short enable)
@@ -1820,8 +1816,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetAntiAliasEnable", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short _SetAntiAliasEnableReturnValue = ocx.SetAntiAliasEnable(enable);
-            return _SetAntiAliasEnableReturnValue;
+            return ocx.SetAntiAliasEnable(enable);
         }
 
         public virtual short TestFunction(short param)
@@ -1830,8 +1825,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("TestFunction", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short _TestFunctionReturnValue = ocx.TestFunction(param);
-            return _TestFunctionReturnValue;
+            return ocx.TestFunction(param);
         }
 
         public virtual void SetMultiUsbEnable(bool enable)
@@ -1876,8 +1870,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetNumberOfHotSpotPoints", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _GetNumberOfHotSpotPointsReturnValue = ocx.GetNumberOfHotSpotPoints();
-            return _GetNumberOfHotSpotPointsReturnValue;
+            return ocx.GetNumberOfHotSpotPoints();
         }
 
         public virtual string GetTabletPortPath()
@@ -1886,8 +1879,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetTabletPortPath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _GetTabletPortPathReturnValue = ocx.GetTabletPortPath();
-            return _GetTabletPortPathReturnValue;
+            return ocx.GetTabletPortPath();
         }
 
         /// <summary>
@@ -1900,8 +1892,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("LCDWriteWindowedBitmap", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _LCDWriteWindowedBitmapReturnValue = ocx.LCDWriteWindowedBitmap(dest, mode, xPos, yPos, xSize, ySize, bitmapHandle);
-            return _LCDWriteWindowedBitmapReturnValue;
+            return ocx.LCDWriteWindowedBitmap(dest, mode, xPos, yPos, xSize, ySize, bitmapHandle);
         }
 
         public virtual void SetSerialNumberToUse(int newValue)
@@ -1923,8 +1914,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetSerialNumberToUse", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint _GetSerialNumberToUseReturnValue = ocx.GetSerialNumberToUse();
-            return _GetSerialNumberToUseReturnValue;
+            return ocx.GetSerialNumberToUse();
         }
 
         public virtual int GetNumberOfAttachedTablets()
@@ -1933,8 +1923,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetNumberOfAttachedTablets", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _GetNumberOfAttachedTabletsReturnValue = ocx.GetNumberOfAttachedTablets();
-            return _GetNumberOfAttachedTabletsReturnValue;
+            return ocx.GetNumberOfAttachedTablets();
         }
 
         public virtual int GetTabletSerialNumber(int tabletIndex)
@@ -1943,8 +1932,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetTabletSerialNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _GetTabletSerialNumberReturnValue = ocx.GetTabletSerialNumber(tabletIndex);
-            return _GetTabletSerialNumberReturnValue;
+            return ocx.GetTabletSerialNumber(tabletIndex);
         }
 
         public virtual int GetTabletModelNumber(int tabletIndex)
@@ -1953,8 +1941,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetTabletModelNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _GetTabletModelNumberReturnValue = ocx.GetTabletModelNumber(tabletIndex);
-            return _GetTabletModelNumberReturnValue;
+            return ocx.GetTabletModelNumber(tabletIndex);
         }
 
         public virtual void SetSigSocketPort(int portNumber)
@@ -1999,8 +1986,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("EnableTabletEncryption", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _EnableTabletEncryptionReturnValue = ocx.EnableTabletEncryption();
-            return _EnableTabletEncryptionReturnValue;
+            return ocx.EnableTabletEncryption();
         }
 
         public virtual void SetTabletEncryptionModes(bool hostMode, bool tabletMode)
@@ -2036,8 +2022,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("BitMapBufferSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _BitMapBufferSizeReturnValue = ocx.BitMapBufferSize();
-            return _BitMapBufferSizeReturnValue;
+            return ocx.BitMapBufferSize();
         }
 
         /// <summary>
@@ -2050,8 +2035,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("BitMapBufferByte", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short _BitMapBufferByteReturnValue = ocx.BitMapBufferByte(byteIndex);
-            return _BitMapBufferByteReturnValue;
+            return ocx.BitMapBufferByte(byteIndex);
         }
 
         public virtual void BitMapBufferClose()
@@ -2069,8 +2053,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetLCDSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _GetLCDSizeReturnValue = ocx.GetLCDSize();
-            return _GetLCDSizeReturnValue;
+            return ocx.GetLCDSize();
         }
 
         public virtual int GetLCDStringSize(string str)
@@ -2079,8 +2062,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetLCDStringSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _GetLCDStringSizeReturnValue = ocx.GetLCDStringSize(str);
-            return _GetLCDStringSizeReturnValue;
+            return ocx.GetLCDStringSize(str);
         }
 
         public virtual string GetSigPlusVersionString()
@@ -2089,8 +2071,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetSigPlusVersionString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _GetSigPlusVersionStringReturnValue = ocx.GetSigPlusVersionString();
-            return _GetSigPlusVersionStringReturnValue;
+            return ocx.GetSigPlusVersionString();
         }
 
         public virtual void SetIPAddress(string iPAddress)
@@ -2108,8 +2089,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("LCDSendCmdString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _LCDSendCmdStringReturnValue = ocx.LCDSendCmdString(cmdString, returnCount, timeOut);
-            return _LCDSendCmdStringReturnValue;
+            return ocx.LCDSendCmdString(cmdString, returnCount, timeOut);
         }
 
         public virtual int GetBadPointCounter()
@@ -2118,8 +2098,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetBadPointCounter", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _GetBadPointCounterReturnValue = ocx.GetBadPointCounter();
-            return _GetBadPointCounterReturnValue;
+            return ocx.GetBadPointCounter();
         }
 
         public virtual void SigSetFont(int height, int width, int weight, short italic, short underline, short pitchAndFamily, string faceName)
@@ -2155,8 +2134,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetPointTValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _GetPointTValueReturnValue = ocx.GetPointTValue(strokeIdx, pointIdx);
-            return _GetPointTValueReturnValue;
+            return ocx.GetPointTValue(strokeIdx, pointIdx);
         }
 
         /// <summary>
@@ -2169,8 +2147,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetBitmapBufferBytes", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _GetBitmapBufferBytesReturnValue = ocx.GetBitmapBufferBytes();
-            return _GetBitmapBufferBytesReturnValue;
+            return ocx.GetBitmapBufferBytes();
         }
 
         public virtual void SetAntiAliasParameters(short enable, int lineScale, int spotSize)
@@ -2197,8 +2174,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("TabletConnectQuery", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _TabletConnectQueryReturnValue = ocx.TabletConnectQuery();
-            return _TabletConnectQueryReturnValue;
+            return ocx.TabletConnectQuery();
         }
 
         public virtual void LCDTiffStart(short size)
@@ -2225,8 +2201,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("LCDTiffWrite", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _LCDTiffWriteReturnValue = ocx.LCDTiffWrite(dest, mode, xPos, yPos, xSize, ySize);
-            return _LCDTiffWriteReturnValue;
+            return ocx.LCDTiffWrite(dest, mode, xPos, yPos, xSize, ySize);
         }
 
         public virtual void KeyPadEnableTapOnly(short enable)
@@ -2244,8 +2219,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetPointPValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _GetPointPValueReturnValue = ocx.GetPointPValue(strokeIdx, pointIdx);
-            return _GetPointPValueReturnValue;
+            return ocx.GetPointPValue(strokeIdx, pointIdx);
         }
 
         public virtual void SetSavePressureData(bool newValue)
@@ -2263,8 +2237,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetSavePressureData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _GetSavePressureDataReturnValue = ocx.GetSavePressureData();
-            return _GetSavePressureDataReturnValue;
+            return ocx.GetSavePressureData();
         }
 
         public virtual void SetSaveTimeData(bool newValue)
@@ -2282,8 +2255,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetSaveTimeData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _GetSaveTimeDataReturnValue = ocx.GetSaveTimeData();
-            return _GetSaveTimeDataReturnValue;
+            return ocx.GetSaveTimeData();
         }
 
         public virtual void SetImageScreenResolution(short newValue)
@@ -2301,8 +2273,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetImageScreenResolution", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short _GetImageScreenResolutionReturnValue = ocx.GetImageScreenResolution();
-            return _GetImageScreenResolutionReturnValue;
+            return ocx.GetImageScreenResolution();
         }
 
         public virtual string LCDSendCommandData(string cmdData, short cmdCount, short returnCount, int timeOut)
@@ -2311,8 +2282,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("LCDSendCommandData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _LCDSendCommandDataReturnValue = ocx.LCDSendCommandData(cmdData, cmdCount, returnCount, timeOut);
-            return _LCDSendCommandDataReturnValue;
+            return ocx.LCDSendCommandData(cmdData, cmdCount, returnCount, timeOut);
         }
 
         public virtual void SetLCDCompression(short lCDCompEnable, short lCDCompFast, short lCDCompSlow)
@@ -2348,8 +2318,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetSigReceipt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _GetSigReceiptReturnValue = ocx.GetSigReceipt();
-            return _GetSigReceiptReturnValue;
+            return ocx.GetSigReceipt();
         }
 
         public virtual string GetSigReceiptAscii()
@@ -2358,8 +2327,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetSigReceiptAscii", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _GetSigReceiptAsciiReturnValue = ocx.GetSigReceiptAscii();
-            return _GetSigReceiptAsciiReturnValue;
+            return ocx.GetSigReceiptAscii();
         }
 
         public virtual string GetTrackGemField(short index)
@@ -2368,8 +2336,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetTrackGemField", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _GetTrackGemFieldReturnValue = ocx.GetTrackGemField(index);
-            return _GetTrackGemFieldReturnValue;
+            return ocx.GetTrackGemField(index);
         }
 
         public virtual bool LoadTrackGemSig(string fileName, short index)
@@ -2378,8 +2345,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("LoadTrackGemSig", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _LoadTrackGemSigReturnValue = ocx.LoadTrackGemSig(fileName, index);
-            return _LoadTrackGemSigReturnValue;
+            return ocx.LoadTrackGemSig(fileName, index);
         }
 
         public virtual int GetOposTotalPoints()
@@ -2388,8 +2354,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetOposTotalPoints", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _GetOposTotalPointsReturnValue = ocx.GetOposTotalPoints();
-            return _GetOposTotalPointsReturnValue;
+            return ocx.GetOposTotalPoints();
         }
 
         /// <summary>
@@ -2402,8 +2367,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetOposPointArray", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _GetOposPointArrayReturnValue = ocx.GetOposPointArray(ref pointArray);
-            return _GetOposPointArrayReturnValue;
+            return ocx.GetOposPointArray(ref pointArray);
         }
 
         /// <summary>
@@ -2455,8 +2419,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("LCDSetWindow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _LCDSetWindowReturnValue = ocx.LCDSetWindow(xPos, yPos, xSize, ySize);
-            return _LCDSetWindowReturnValue;
+            return ocx.LCDSetWindow(xPos, yPos, xSize, ySize);
         }
 
         public virtual bool LCDWriteFile(short dest, short mode, short xPos, short yPos, short xSize, short ySize, short format, string fileName)
@@ -2465,8 +2428,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("LCDWriteFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _LCDWriteFileReturnValue = ocx.LCDWriteFile(dest, mode, xPos, yPos, xSize, ySize, format, fileName);
-            return _LCDWriteFileReturnValue;
+            return ocx.LCDWriteFile(dest, mode, xPos, yPos, xSize, ySize, format, fileName);
         }
 
         public virtual bool LCDWriteString(short dest, short mode, short xPos, short yPos, short xSize, short ySize, short format, string hexString)
@@ -2475,8 +2437,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("LCDWriteString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _LCDWriteStringReturnValue = ocx.LCDWriteString(dest, mode, xPos, yPos, xSize, ySize, format, hexString);
-            return _LCDWriteStringReturnValue;
+            return ocx.LCDWriteString(dest, mode, xPos, yPos, xSize, ySize, format, hexString);
         }
 
         public virtual bool LCDWriteBitmap(short dest, short mode, short xPos, short yPos, short xSize, short ySize, int bitmapHandle)
@@ -2485,8 +2446,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("LCDWriteBitmap", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _LCDWriteBitmapReturnValue = ocx.LCDWriteBitmap(dest, mode, xPos, yPos, xSize, ySize, bitmapHandle);
-            return _LCDWriteBitmapReturnValue;
+            return ocx.LCDWriteBitmap(dest, mode, xPos, yPos, xSize, ySize, bitmapHandle);
         }
 
         public virtual bool LCDRefresh(short mode, short xPos, short yPos, short xSize, short ySize)
@@ -2495,8 +2455,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("LCDRefresh", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _LCDRefreshReturnValue = ocx.LCDRefresh(mode, xPos, yPos, xSize, ySize);
-            return _LCDRefreshReturnValue;
+            return ocx.LCDRefresh(mode, xPos, yPos, xSize, ySize);
         }
 
         public virtual void KeyPadAddHotSpot(short keyCode, short coordToUse, short xPos, short yPos, short xSize, short ySize)
@@ -2514,8 +2473,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("KeyPadQueryHotSpot", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short _KeyPadQueryHotSpotReturnValue = ocx.KeyPadQueryHotSpot(keyCode);
-            return _KeyPadQueryHotSpotReturnValue;
+            return ocx.KeyPadQueryHotSpot(keyCode);
         }
 
         public virtual void KeyPadClearHotSpotList()
@@ -2560,8 +2518,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetBackground", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _SetBackgroundReturnValue = ocx.SetBackground(imageFileName, fitToWindow);
-            return _SetBackgroundReturnValue;
+            return ocx.SetBackground(imageFileName, fitToWindow);
         }
 
         public virtual void SetEventEnableMask(short eventMask)
@@ -2579,8 +2536,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("TabletSerialNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _TabletSerialNumberReturnValue = ocx.TabletSerialNumber();
-            return _TabletSerialNumberReturnValue;
+            return ocx.TabletSerialNumber();
         }
 
         public virtual int TabletModelNumber()
@@ -2589,8 +2545,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("TabletModelNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _TabletModelNumberReturnValue = ocx.TabletModelNumber();
-            return _TabletModelNumberReturnValue;
+            return ocx.TabletModelNumber();
         }
 
         public virtual void SetDynamicPressure(double factor, double finalFactor, double offset)
@@ -2644,8 +2599,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetEventEnableMask", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short _GetEventEnableMaskReturnValue = ocx.GetEventEnableMask();
-            return _GetEventEnableMaskReturnValue;
+            return ocx.GetEventEnableMask();
         }
 
         public virtual void BitMapBufferWrite()
@@ -2672,8 +2626,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("ExportSigFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ExportSigFileReturnValue = ocx.ExportSigFile(fileName);
-            return _ExportSigFileReturnValue;
+            return ocx.ExportSigFile(fileName);
         }
 
         public virtual bool ImportSigFile(string fileName)
@@ -2682,8 +2635,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("ImportSigFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ImportSigFileReturnValue = ocx.ImportSigFile(fileName);
-            return _ImportSigFileReturnValue;
+            return ocx.ImportSigFile(fileName);
         }
 
         public virtual short NumberOfTabletPoints()
@@ -2692,8 +2644,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("NumberOfTabletPoints", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short _NumberOfTabletPointsReturnValue = ocx.NumberOfTabletPoints();
-            return _NumberOfTabletPointsReturnValue;
+            return ocx.NumberOfTabletPoints();
         }
 
         public virtual bool WriteImageFile(string fileName)
@@ -2702,8 +2653,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("WriteImageFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _WriteImageFileReturnValue = ocx.WriteImageFile(fileName);
-            return _WriteImageFileReturnValue;
+            return ocx.WriteImageFile(fileName);
         }
 
         public virtual short GetNumberOfStrokes()
@@ -2712,8 +2662,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetNumberOfStrokes", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short _GetNumberOfStrokesReturnValue = ocx.GetNumberOfStrokes();
-            return _GetNumberOfStrokesReturnValue;
+            return ocx.GetNumberOfStrokes();
         }
 
         public virtual short GetNumPointsForStroke(short strokeNumber)
@@ -2722,8 +2671,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetNumPointsForStroke", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short _GetNumPointsForStrokeReturnValue = ocx.GetNumPointsForStroke(strokeNumber);
-            return _GetNumPointsForStrokeReturnValue;
+            return ocx.GetNumPointsForStroke(strokeNumber);
         }
 
         public virtual void HighlightStroke(short strokeNumber)
@@ -2804,8 +2752,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetPointXValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short _GetPointXValueReturnValue = ocx.GetPointXValue(strokeIdx, pointIdx);
-            return _GetPointXValueReturnValue;
+            return ocx.GetPointXValue(strokeIdx, pointIdx);
         }
 
         public virtual short GetPointYValue(short strokeIdx, short pointIdx)
@@ -2814,8 +2761,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetPointYValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short _GetPointYValueReturnValue = ocx.GetPointYValue(strokeIdx, pointIdx);
-            return _GetPointYValueReturnValue;
+            return ocx.GetPointYValue(strokeIdx, pointIdx);
         }
 
         /// <summary>
@@ -2881,8 +2827,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetKeyReceipt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _GetKeyReceiptReturnValue = ocx.GetKeyReceipt();
-            return _GetKeyReceiptReturnValue;
+            return ocx.GetKeyReceipt();
         }
 
         public virtual string GetKeyReceiptAscii()
@@ -2891,8 +2836,7 @@ namespace AxSIGPLUSLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetKeyReceiptAscii", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _GetKeyReceiptAsciiReturnValue = ocx.GetKeyReceiptAscii();
-            return _GetKeyReceiptAsciiReturnValue;
+            return ocx.GetKeyReceiptAscii();
         }
 
         #endregion
