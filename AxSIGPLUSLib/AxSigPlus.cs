@@ -925,11 +925,7 @@ namespace AxSIGPLUSLib
             }
         }
 
-        /// <summary>
-        /// DispId 40 is decimal. It equals 0x28 and continues the sequence after 0x27 above, so it
-        /// must not be rewritten as 0x40, which belongs to TabletGraphic.
-        /// </summary>
-        [DispId(40)]
+        [DispId(0x28)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int ImageTimeStampPosX
         {
@@ -1153,11 +1149,7 @@ namespace AxSIGPLUSLib
             }
         }
 
-        /// <summary>
-        /// DispId 50 is decimal and equals 0x32, the slot between SigString (0x31) and
-        /// TabletComTest (0x33).
-        /// </summary>
-        [DispId(50)]
+        [DispId(0x32)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual short TabletType
         {
@@ -1381,12 +1373,8 @@ namespace AxSIGPLUSLib
             }
         }
 
-        /// <summary>
-        /// DispId 60 is decimal and equals 0x3c, between AsciiDataMode (0x3b) and TabletResolution
-        /// (0x3d).
-        /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [DispId(60)]
+        [DispId(0x3c)]
         public virtual int LCDCaptureMode
         {
             get
