@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;      
-using AxHost = System.Windows.Forms.AxHost;
 using EpadInkLib;
 
 
